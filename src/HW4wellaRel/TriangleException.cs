@@ -1,0 +1,6 @@
+namespace HW4wellaRel
+{
+    public class TriangleException : System.Exception
+    {
+    }
+}

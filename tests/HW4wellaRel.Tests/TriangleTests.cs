@@ -1,0 +1,25 @@
+using Xunit;
+
+namespace HW4wellaRel.Tests
+{
+    public class TriangleTests
+    {
+        [Theory]
+        [InlineData(2, 2, 2, "Equilateral")]
+        [InlineData(3, 3, 4, "isoceles")]
+        [InlineData(4, 3, 3, "isoceles")]
+        [InlineData(3, 4, 5, "scalene")]
+        public void AnalyzemethodGivesKind(int lenght1, int lenght2, int lenght3, string kind)
+        {
+            Assert.Equal(kind, Triangle.Analyzemethod(new Triangle(lenght1, lenght2, lenght3)));
+        }
+
+        [Theory]
+        [InlineData(0, 4, 5)]
+        [InlineData(1, 2, 10)]
+        public void AnalyzemethodRejectsNoTriangle(int lenght1, int lenght2, int lenght3)
+        {
+            Assert.Throws<TriangleException>(() => Triangle.Analyzemethod(new Triangle(lenght1, lenght2, lenght3)));
+        }
+    }
+}
