@@ -27,9 +27,7 @@ namespace HW4wellaRel
             {
                 throw new TriangleException();
             }
-            // The comparison is strict, so sides where one equals the sum of the other two, such
-            // as 1, 2, 3, pass here and are classified.
-            if ((sideA > sideB + sideC)|| (sideB > sideC + sideA) || (sideC > sideB + sideA))
+            if ((sideA >= sideB + sideC)|| (sideB >= sideC + sideA) || (sideC >= sideB + sideA))
             {
                 throw new TriangleException();
             }

@@ -17,6 +17,7 @@ namespace HW4wellaRel.Tests
         [Theory]
         [InlineData(0, 4, 5)]
         [InlineData(1, 2, 10)]
+        [InlineData(1, 2, 3)]
         public void AnalyzemethodRejectsNoTriangle(int lenght1, int lenght2, int lenght3)
         {
             Assert.Throws<TriangleException>(() => Triangle.Analyzemethod(new Triangle(lenght1, lenght2, lenght3)));
