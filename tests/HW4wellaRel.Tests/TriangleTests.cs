@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Reflection;
 using Xunit;
 
 namespace HW4wellaRel.Tests
@@ -21,6 +24,17 @@ namespace HW4wellaRel.Tests
         public void AnalyzemethodRejectsNoTriangle(int lenght1, int lenght2, int lenght3)
         {
             Assert.Throws<TriangleException>(() => Triangle.Analyzemethod(new Triangle(lenght1, lenght2, lenght3)));
+        }
+
+        [Theory]
+        [InlineData("3 4 5", "scalene")]
+        [InlineData("0 4 5", "not a triangle")]
+        public void MainPrintsKind(string sides, string printed)
+        {
+            var output = new StringWriter();
+            Console.SetOut(output);
+            Assembly.Load("RalviNex").EntryPoint.Invoke(null, new object[] { sides.Split(' ') });
+            Assert.Equal(printed, output.ToString().Trim());
         }
     }
 }
