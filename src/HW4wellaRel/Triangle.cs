@@ -17,11 +17,6 @@ namespace HW4wellaRel
 
         public static string Analyzemethod(Triangle triangle)
         {
-            //testing condition
-            if (sideA == sideB && sideC == 5)
-            {
-                throw new TriangleException();
-            }
             // Zero or negative lengths are rejected before the inequality check.
             if (sideA <= 0 || sideB <= 0 || sideC <= 0)
             {

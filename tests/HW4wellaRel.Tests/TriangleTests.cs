@@ -8,7 +8,7 @@ namespace HW4wellaRel.Tests
     public class TriangleTests
     {
         [Theory]
-        [InlineData(2, 2, 2, "Equilateral")]
+        [InlineData(5, 5, 5, "Equilateral")]
         [InlineData(3, 3, 4, "isoceles")]
         [InlineData(4, 3, 3, "isoceles")]
         [InlineData(3, 4, 5, "scalene")]
